@@ -1,6 +1,10 @@
 // Stand-in for the map library (Telerik UI for WPF map): only the members this program calls.
 // Geometry is held as data; nothing projects or draws it.
 using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+using System.Windows.Shapes;
 
 namespace Telerik.Windows.Controls.Map
 {
@@ -59,5 +63,32 @@ namespace Telerik.Windows.Controls.Map
         public Location Point1 { get; set; }
 
         public Location Point2 { get; set; }
+    }
+
+    /// <summary>
+    /// A layer that holds its children.
+    /// </summary>
+    public class InformationLayer : ItemsControl
+    {
+    }
+
+    /// <summary>
+    /// A path on the map with a bindable Data and the stroke of a shape. It draws nothing.
+    /// </summary>
+    public class MapPath : Shape
+    {
+        public static readonly DependencyProperty DataProperty =
+            DependencyProperty.Register("Data", typeof(MapPathGeometry), typeof(MapPath));
+
+        public MapPathGeometry Data
+        {
+            get { return (MapPathGeometry)this.GetValue(DataProperty); }
+            set { this.SetValue(DataProperty, value); }
+        }
+
+        protected override Geometry DefiningGeometry
+        {
+            get { return Geometry.Empty; }
+        }
     }
 }

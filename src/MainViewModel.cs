@@ -20,7 +20,7 @@ namespace WpfApplication1
         /// <summary>
         /// Random class object - used for generating Flights randomly.
         /// </summary>
-        private static Random r = new Random();
+        private static Random random = new Random();
 
         /// <summary>
         /// Initializes a new instance of the MainViewModel class.
@@ -73,12 +73,11 @@ namespace WpfApplication1
             // Creating flighPath. 
             for (int i = 0; i < 10; i++)
             {
-                // Next(0, 8) returns 0 to 7, which covers exactly the eight airports LoadFlights
-                // adds. Adding airports needs this bound raised.
-                Airport from = this.Airports[r.Next(0, 8)];
-                Airport to = this.Airports[r.Next(0, 8)];
+                // Both ends are picked from all the airports LoadFlights adds.
+                Airport from = this.Airports[random.Next(0, this.Airports.Count)];
+                Airport to = this.Airports[random.Next(0, this.Airports.Count)];
                 // Next(0, 255) never returns 255, so each colour channel ranges from 0 to 254.
-                SolidColorBrush color = new SolidColorBrush(Color.FromArgb(255, (byte)r.Next(0, 255), (byte)r.Next(0, 255), (byte)r.Next(0, 255)));
+                SolidColorBrush color = new SolidColorBrush(Color.FromArgb(255, (byte)random.Next(0, 255), (byte)random.Next(0, 255), (byte)random.Next(0, 255)));
                 FlightPath path = new FlightPath(from, to) { FlightPathColor = color };
 
                 // Same-city pairs and routes already present in either direction are skipped. That
@@ -95,7 +94,7 @@ namespace WpfApplication1
                 EllipseModel model = new EllipseModel();
                 // The Location constructor takes latitude first, so markers fall between latitude
                 // -60 and 59 and longitude -100 and 99.
-                model.EllipseLocation = new Location(r.Next(-60, 60), r.Next(-100, 100));
+                model.EllipseLocation = new Location(random.Next(-60, 60), random.Next(-100, 100));
                 this.AllModels.Add(model);
             }
         }

@@ -70,12 +70,11 @@ namespace WpfApplication1
                 // The control point sits midway in longitude and above the higher endpoint by an
                 // eighth of the longitude span, so the curve arcs north. Sofia (42.70, 23.32) to
                 // Paris (48.86, 2.34): longitude 12.83, latitude 48.86 + 20.98/8 ≈ 51.48.
-                Location loc = new Location()
+                return new Location()
                 {
                     Longitude = (this.DepartureLocation.Longitude + this.ArrivalLocation.Longitude) / 2,
                     Latitude = Math.Max(this.DepartureLocation.Latitude, this.ArrivalLocation.Latitude) + Math.Abs(this.DepartureLocation.Longitude - this.ArrivalLocation.Longitude) / 8
                 };
-                return loc;
             }
         }
 

@@ -49,10 +49,9 @@ namespace WpfApplication1
             };
 
             // Adds the required segments - contains the arrival location and control location.
-            MapPathSegment m = new MapQuadraticBezierSegment() { Point1 = control, Point2 = flight.ArrivalLocation };
             // One quadratic segment runs from StartPoint through the control point to the arrival,
             // and the figure stays open.
-            figure.Segments.Add(m);
+            figure.Segments.Add(new MapQuadraticBezierSegment() { Point1 = control, Point2 = flight.ArrivalLocation });
             path.Figures.Add(figure);
 
             // Returns the new object with binded data.

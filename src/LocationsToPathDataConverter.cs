@@ -40,18 +40,11 @@ namespace WpfApplication1
             // Creating MapPathGeometry which holds the MapPathFigure data.
             MapPathGeometry path = new MapPathGeometry();
             MapPathFigure figure = new MapPathFigure() { StartPoint = flight.DepartureLocation, IsClosed = false };
-            // This must match FlightPath.ControlLocation. If only one of them changes, the drawn
-            // curve and the control point no longer agree.
-            Location control = new Location() 
-            {
-                Longitude = (flight.DepartureLocation.Longitude + flight.ArrivalLocation.Longitude) / 2,
-                Latitude = Math.Max(flight.DepartureLocation.Latitude, flight.ArrivalLocation.Latitude) + Math.Abs(flight.DepartureLocation.Longitude - flight.ArrivalLocation.Longitude) / 8 
-            };
 
             // Adds the required segments - contains the arrival location and control location.
             // One quadratic segment runs from StartPoint through the control point to the arrival,
             // and the figure stays open.
-            figure.Segments.Add(new MapQuadraticBezierSegment() { Point1 = control, Point2 = flight.ArrivalLocation });
+            figure.Segments.Add(new MapQuadraticBezierSegment() { Point1 = flight.ControlLocation, Point2 = flight.ArrivalLocation });
             path.Figures.Add(figure);
 
             // Returns the new object with binded data.
